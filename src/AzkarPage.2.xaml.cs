@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace Zikiranbayansallah.Views
+{
+    public partial class AzkarPage : ContentPage
+    {
+    }
+}
