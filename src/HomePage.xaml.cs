@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Threading.Tasks;
+using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -73,6 +74,15 @@ namespace Zikiranbayansallah.Views
         private async void ToolbarItem_Clicked(object sender, EventArgs e)
         {
             await Navigation.PushAsync(new AboutPage());
+        }
+
+        private async void ToolbarItem_Clicked_3(object sender, EventArgs e)
+        {
+            await Share.RequestAsync(new ShareTextRequest
+            {
+                Text = " https://play.google.com/store/apps/details?id= Check out this cool app from me. you can download this app from ☻Google Play Store - 'Zad Azkar' Rec",
+                Title = "Share Notes"
+            });
         }
 
         private async void OnButtonClicked(object sender, EventArgs e)

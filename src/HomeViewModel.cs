@@ -1,0 +1,7 @@
+namespace Zikiranbayansallah.ViewModels
+{
+    public class HomeViewModel
+    {
+        public string Title { get; set; } = "Azkar";
+    }
+}
