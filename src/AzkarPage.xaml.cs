@@ -9,11 +9,17 @@ namespace Zikiranbayansallah.Views
 {
     public partial class AzkarPage : ContentPage
     {
-        public ObservableCollection<Album> MyImages { get; set; }
+        public ObservableCollection<Albuma> MyImages { get; set; }
+        int labelValue = 0;
+        int labelValuetwo = 0;
+        int labelValuethree = 0;
+        int labelValuefour = 0;
+        int labelValuefive = 0;
+        int labelValuesix = 0;
         /// <summary>
         /// Start value of the seventh counter; IncrementSeven raises it before showing it.
         /// </summary>
-        int labelValueseven = 1;
+        int labelValueseven = 0;
         /// <summary>
         /// Upper limit for the seventh counter; IncrementSeven also hard-codes one less than this
         /// value.
@@ -648,9 +654,8 @@ namespace Zikiranbayansallah.Views
             countSeven.Text = labelValueseven.ToString();
         }
         /// <summary>
-        /// Reset sets this counter to 0, while the field starts at 1, so the first tap after a
-        /// reset shows 1 and the first tap after the page opens shows 2. It then requests a
-        /// rewarded video.
+        /// Reset sets this counter back to 0, its start value, so the next tap shows 1. It then
+        /// requests a rewarded video.
         /// </summary>
         void ResetSeven(object sender, EventArgs e)
         {

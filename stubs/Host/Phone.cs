@@ -108,21 +108,21 @@ namespace Zikiranbayansallah.Host
                 var screen = new StringBuilder();
                 screen.AppendLine("== " + top.GetType().Name + (string.IsNullOrEmpty(top.Title) ? "" : " \"" + top.Title + "\"")
                     + ", background " + top.BackgroundColor.ToHex());
-                foreach (var element in Visible(top))
+                var items = Tappable(top);
+                foreach (var element in top.ToolbarItems.Cast<object>().Concat(Visible(top)))
                 {
                     if (element is Label label)
                     {
-                        screen.AppendLine("  " + (label.Text ?? label.FormattedText?.ToString()));
+                        screen.AppendLine("     " + (label.Text ?? label.FormattedText?.ToString())?.Replace("\n", "\n     "));
                     }
                     else if (element is Image image)
                     {
-                        screen.AppendLine(string.Format("  (image {0}, turned {1:0} degrees, opacity {2:0.00})", image.Source, image.Rotation % 360, image.Opacity));
+                        screen.AppendLine(string.Format("     (image {0}, turned {1:0} degrees, opacity {2:0.00})", image.Source, image.Rotation % 360, image.Opacity));
                     }
-                }
-                var items = Tappable(top);
-                for (int i = 0; i < items.Count; i++)
-                {
-                    screen.AppendLine(string.Format("{0,3}. {1}", i + 1, Describe(items[i])));
+                    else if (items.Contains(element))
+                    {
+                        screen.AppendLine(string.Format("{0,3}. {1}", items.IndexOf(element) + 1, Describe(element)));
+                    }
                 }
                 return screen.ToString();
             });

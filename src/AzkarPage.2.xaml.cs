@@ -1,8 +1,0 @@
-using Xamarin.Forms;
-
-namespace Zikiranbayansallah.Views
-{
-    public partial class AzkarPage : ContentPage
-    {
-    }
-}
