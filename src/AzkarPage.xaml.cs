@@ -201,6 +201,15 @@ namespace Zikiranbayansallah.Views
 
         }
 
+        /// <summary>
+        /// The same order as FullPage's Azkar_Clicked: navigate first, then load the rewarded ad.
+        /// </summary>
+        async void Full_Clicked(object sender, EventArgs e)
+        {
+            await Navigation.PushAsync(new FullPage());
+            MarcTron.Plugin.CrossMTAdmob.Current.LoadRewardedVideo("YOUR_ADMOB_REWARDED_UNIT_ID");
+        }
+
         //For toggle loop
         private void SwitchLoopToggled(object sender, ToggledEventArgs e)
         {

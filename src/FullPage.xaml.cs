@@ -9,8 +9,31 @@ using MarcTron.Plugin;
 
 namespace Zikiranbayansallah.Views
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FullPage : ContentPage
     {
+        int labelValue = 0;
+        int labelValuetwo = 0;
+        int labelValuethree = 0;
+        int labelValuefour = 0;
+        int labelValuefive = 0;
+        int labelValuesix = 0;
+        int labelValueseven = 0;
+        int labelValueeight = 0;
+        int labelValueten = 0;
+        int labelValuetwelve = 0;
+        int labelValuethirteen = 0;
+        int labelValuefourteen = 0;
+        int labelValuefifteen = 0;
+        int maxValueSeven = 33;
+        int maxValueEight = 1;
+        int maxValueTen = 10;
+
+        public FullPage()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Each prayer has a play/pause pair, and only one of the two is visible at a time. Play
         /// shows pause and hides itself. Pause does the reverse.
@@ -240,10 +263,10 @@ namespace Zikiranbayansallah.Views
             CrossSimpleAudioPlayer.Current.Load(picker.SelectedItem.ToString());
         }
         /// <summary>
-        /// This is a public settable collection of Album. It is not used by any handler on this
+        /// This is a public settable collection of Albumf. It is not used by any handler on this
         /// page.
         /// </summary>
-        public ObservableCollection<Album> MyImages { get; set; }
+        public ObservableCollection<Albumf> MyImages { get; set; }
 
 
         /// <summary>

@@ -16,11 +16,6 @@ namespace Zikiranbayansallah.Tests
             return Assert.IsType<AzkarPage>(app.Top);
         }
 
-        static string Text(Started app, Page page, string name)
-        {
-            return app.Read(() => page.FindByName<Label>(name).Text);
-        }
-
         static bool Shows(Started app, Page page, string name)
         {
             return app.Read(() => page.FindByName<Button>(name).IsVisible);
@@ -43,7 +38,12 @@ namespace Zikiranbayansallah.Tests
             {
                 var page = Open(app);
                 Assert.All(Rows, row => Assert.False(Shows(app, page, "btnPause" + row)));
-                Assert.All(Rows, row => Assert.True(Shows(app, page, "btnPlay" + row)));
+                app.Tap("btnPlayseven", page);
+                Assert.True(Shows(app, page, "btnPauseseven"));
+                app.Tap("[toolbar] Full");
+                app.Phone.Tap("back");
+                Assert.Same(page, app.Top);
+                Assert.All(Rows, row => Assert.False(Shows(app, page, "btnPause" + row)));
             }
         }
 
@@ -55,10 +55,10 @@ namespace Zikiranbayansallah.Tests
                 var page = Open(app);
                 app.Tap("[+]", 1);
                 app.Tap("[+]", 1);
-                Assert.Equal("2", Text(app, page, "countTwo"));
+                Assert.Equal("2", app.Text(page, "countTwo"));
                 var before = app.Output.Length;
                 app.Tap("[Reset]", 1);
-                Assert.Equal("0", Text(app, page, "countTwo"));
+                Assert.Equal("0", app.Text(page, "countTwo"));
                 Assert.Equal("[ad] rewarded video shown\n", app.Output.Substring(before));
             }
         }
@@ -70,12 +70,12 @@ namespace Zikiranbayansallah.Tests
             {
                 var page = Open(app);
                 app.Tap("[+]", 6);
-                Assert.Equal("1", Text(app, page, "countSeven"));
+                Assert.Equal("1", app.Text(page, "countSeven"));
                 for (int i = 0; i < 34; i++)
                 {
                     app.Tap("[+]", 6);
                 }
-                Assert.Equal("33", Text(app, page, "countSeven"));
+                Assert.Equal("33", app.Text(page, "countSeven"));
             }
         }
 
@@ -87,8 +87,8 @@ namespace Zikiranbayansallah.Tests
                 var page = Open(app);
                 app.Tap("[Share]", 2);
                 Assert.Contains("[share] Share!\nZIKIRAI DA AKE YI BAYAN SALLOLIN FARILLA\n\nREMEMBRANCES AFTER THE OBLIGATORY PRAYERS\n\n"
-                    + Text(app, page, "BodyArabicthreeShare") + "\n\n" + Text(app, page, "BodyTranslitratethreeShare") + "\n\n"
-                    + Text(app, page, "BodyEnglishthreeShare") + "\n\nhttps://play.google.com/store/apps/details?id=com.companyname.zikiranbayansallah\n",
+                    + app.Text(page, "BodyArabicthreeShare") + "\n\n" + app.Text(page, "BodyTranslitratethreeShare") + "\n\n"
+                    + app.Text(page, "BodyEnglishthreeShare") + "\n\nhttps://play.google.com/store/apps/details?id=com.companyname.zikiranbayansallah\n",
                     app.Output);
             }
         }

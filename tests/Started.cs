@@ -57,6 +57,11 @@ namespace Zikiranbayansallah.Tests
             return Phone.Run(read);
         }
 
+        public string Text(Page page, string name)
+        {
+            return Read(() => page.FindByName<Label>(name).Text);
+        }
+
         public void Wait(double seconds)
         {
             Thread.Sleep(TimeSpan.FromSeconds(seconds));

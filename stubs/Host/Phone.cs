@@ -27,6 +27,8 @@ namespace Zikiranbayansallah.Host
         {
             if (platform == null)
             {
+                // Enough pool threads that the app's Task.Run starts at once, as on a phone.
+                System.Threading.ThreadPool.SetMinThreads(16, 16);
                 platform = new PhonePlatform();
                 Device.PlatformServices = platform;
                 Device.SetIdiom(TargetIdiom.Phone);

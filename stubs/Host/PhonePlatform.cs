@@ -69,10 +69,12 @@ namespace Zikiranbayansallah.Host
         }
     }
 
+    // Its own thread, not the thread pool's timers, so that a busy pool can't hold up animations.
     class PhoneTicker : Ticker
     {
         readonly UiThread main;
-        Timer timer;
+        volatile bool enabled;
+        Thread thread;
 
         public PhoneTicker(UiThread main)
         {
@@ -81,13 +83,29 @@ namespace Zikiranbayansallah.Host
 
         protected override void EnableTimer()
         {
-            timer = new Timer(_ => main.Post(() => SendSignals()), null, 0, 16);
+            enabled = true;
+            if (thread == null)
+            {
+                thread = new Thread(Run) { IsBackground = true, Name = "ticker" };
+                thread.Start();
+            }
         }
 
         protected override void DisableTimer()
         {
-            timer?.Dispose();
-            timer = null;
+            enabled = false;
+        }
+
+        void Run()
+        {
+            while (true)
+            {
+                Thread.Sleep(16);
+                if (enabled)
+                {
+                    main.Post(() => SendSignals());
+                }
+            }
         }
     }
 

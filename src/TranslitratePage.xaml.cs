@@ -1,11 +1,14 @@
-using Plugin.SimpleAudioPlayer;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace Zikiranbayansallah.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class FullPage : ContentPage
+    public partial class TranslitratePage : ContentPage
     {
+        public TranslitratePage()
+        {
+            InitializeComponent();
+        }
     }
 }
