@@ -80,7 +80,7 @@ namespace Zikiranbayansallah.Views
         {
             await Share.RequestAsync(new ShareTextRequest
             {
-                Text = " https://play.google.com/store/apps/details?id= Check out this cool app from me. you can download this app from ☻Google Play Store - 'Zad Azkar' Rec",
+                Text = " https://play.google.com/store/apps/details?id=com.companyname.zikiranbayansallah Check out this cool app from me. you can download this app from ☻Google Play Store - 'Zad Azkar' Rec",
                 Title = "Share Notes"
             });
         }

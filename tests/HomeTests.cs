@@ -72,7 +72,7 @@ namespace Zikiranbayansallah.Tests
             using (var app = new Started())
             {
                 app.Tap("[toolbar] Share");
-                Assert.Contains("[share] Share Notes\n https://play.google.com/store/apps/details?id=", app.Output);
+                Assert.Contains("[share] Share Notes\n https://play.google.com/store/apps/details?id=com.companyname.zikiranbayansallah Check out", app.Output);
             }
         }
 
