@@ -13,7 +13,7 @@ namespace Zikiranbayansallah.Views
                 await this.AzkarImg.RelRotateTo(360, 10000, Easing.Linear);
             }
         }
-        private async void AnimateImage2() {
+        private async void AnimateImageGroup() {
             while (true) {
                 // Each await finishes one 10-second turn before the next icon starts, so only one
                 // of these three spins at a time.
