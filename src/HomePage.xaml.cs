@@ -61,22 +61,22 @@ namespace Zikiranbayansallah.Views
             }
         }
 
-        private void ToolbarItem_Clicked_1(object sender, EventArgs e)
+        private void Message_Clicked(object sender, EventArgs e)
         {
             DisplayAlert("Message", "You can also go down and download our intrested and educated App which has been translated into three Languages", "Ok");
         }
 
-        private async void ToolbarItem_Clicked_2(object sender, EventArgs e)
+        private async void Settings_Clicked(object sender, EventArgs e)
         {
             await Navigation.PushAsync(new SettingsPage());
         }
 
-        private async void ToolbarItem_Clicked(object sender, EventArgs e)
+        private async void About_Clicked(object sender, EventArgs e)
         {
             await Navigation.PushAsync(new AboutPage());
         }
 
-        private async void ToolbarItem_Clicked_3(object sender, EventArgs e)
+        private async void Share_Clicked(object sender, EventArgs e)
         {
             await Share.RequestAsync(new ShareTextRequest
             {
