@@ -66,10 +66,10 @@ namespace Zikiranbayansallah.Views
             picker.SelectedItem = "astagfir.mp3";
 
             //For media .onLoad
-            var audiotwo = Plugin.SimpleAudioPlayer.CrossSimpleAudioPlayer.Current;
+            var player = Plugin.SimpleAudioPlayer.CrossSimpleAudioPlayer.Current;
             // The whole page uses one shared player, so the end of any track resets every row to
             // show Play and hide Pause, not only the row that started it.
-            audiotwo.PlaybackEnded += delegate
+            player.PlaybackEnded += delegate
             {
                 btnPlay.IsVisible = true;
                 btnPause.IsVisible = false;
@@ -100,7 +100,7 @@ namespace Zikiranbayansallah.Views
             };
             // The initial load uses the picker's current item, so the assignment above must come
             // first.
-            audiotwo.Load(picker.SelectedItem.ToString());
+            player.Load(picker.SelectedItem.ToString());
 
             //For Playing Media
             btnPlay.Clicked += BtnPlayClicked;
